@@ -1,0 +1,11 @@
+namespace BravaTec.SecretManager.Method
+{
+    public enum SupportCryptoMethod
+	{
+        Default,
+        TripleDES,
+        DES,
+        Rijndael,
+        RC2
+    }
+}
