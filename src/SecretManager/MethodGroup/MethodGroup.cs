@@ -103,7 +103,7 @@ namespace BravaTec.SecretManager.MethodGroup
         /// </summary>
         private MethodBase MethodBaseForTextConvert;
         //定义分隔标志
-        private byte EmptyByte = (byte)32;
+        private byte EmptyByte = 32;
 
         static MethodGroup()
         {
